@@ -1,0 +1,4 @@
+CREATE TABLE IF NOT EXISTS UserRating (
+    id INTEGER PRIMARY KEY,
+    Rating INT NOT NULL
+);
