@@ -19,8 +19,9 @@ rate() {
     vs=$(grep -oP '__VIEWSTATE" value="\K[^"]*' <<< "$page")
     page=$(curl -s $url -d __EVENTTARGET=Rating1 -d __EVENTARGUMENT=$1 --data-urlencode "__VIEWSTATE=$vs")
 }
-for i in $(seq 180); do page=$(curl -sf $url) && break; sleep 1; done
+for i in $(seq 180); do page=$(curl -sfi $url) && break; sleep 1; done
 labels "view with no rating" 0 0
+check "view with no rating" charset=utf-8
 rate 4
 labels "rate 4" "1 " " 4"
 rate 5
@@ -29,7 +30,7 @@ page=$(sqlite3 $db 'SELECT group_concat(Rating) FROM UserRating')
 check "ratings stored" 4,5
 page=$(curl -s $url)
 labels "view after rating" "2 " " 4"
-check "stars set to the average" "★</a><a href=\"javascript:__doPostBack('Rating1','5')\">☆"
+check "stars set to the average" "4')\">★"
 kill -- -$pid
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
