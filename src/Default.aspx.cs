@@ -57,7 +57,7 @@ namespace Rating_Example
 
                 foreach (UserRating u in user)
                 {
-                    sum += Convert.ToInt32(u.Rating);
+                    sum += u.Rating;
                 }
                 // Integer division truncates the average, so ratings of 4 and 5 (sum 9, count 2)
                 // give 4, not 4.5; the division by zero on an empty table never happens because of
@@ -66,7 +66,7 @@ namespace Rating_Example
 
                 Rating1.CurrentRating = avg;               
                 Label1.Text = user.Count + " کاربر برای این محصول امتیاز دادند";
-                Label2.Text = "جمع امتیاز این محصول : " + Convert.ToString(avg);
+                Label2.Text = "جمع امتیاز این محصول : " + avg;
             }
         }
     }
