@@ -51,21 +51,21 @@ namespace Rating_Example
         {
             int sum = 0;
            
-            List<UserRating> user = db.UserRating.ToList();
-            if (user.Any())
+            List<UserRating> userRatings = db.UserRating.ToList();
+            if (userRatings.Any())
             {              
 
-                foreach (UserRating u in user)
+                foreach (UserRating u in userRatings)
                 {
                     sum += u.Rating;
                 }
                 // Integer division truncates the average, so ratings of 4 and 5 (sum 9, count 2)
                 // give 4, not 4.5; the division by zero on an empty table never happens because of
                 // the Any() check above.
-                int avg = sum / user.Count;
+                int avg = sum / userRatings.Count;
 
                 Rating1.CurrentRating = avg;               
-                Label1.Text = user.Count + " کاربر برای این محصول امتیاز دادند";
+                Label1.Text = userRatings.Count + " کاربر برای این محصول امتیاز دادند";
                 Label2.Text = "جمع امتیاز این محصول : " + avg;
             }
         }
